@@ -52,12 +52,12 @@ namespace CustomToolbarWeb
         {
             if (e.Item.Value == "LoadReport")
             {
-                ReportViewer1.Report = new Report2();
+                ReportViewer1.Report = new Report1();
             }
 
             if (e.Item.Value == "SendEmailAttachment")
             {
-                var emailTextBox = (TextBox)RadToolBar1.Items[12].FindControl("EmailTextBox");
+                var emailTextBox = (System.Web.UI.WebControls.TextBox)RadToolBar1.Items[12].FindControl("EmailTextBox");
                 MailReport(ReportViewer1.Report, "reports@mail.example", emailTextBox.Text, "Finance report", "Report is attached");
             }
         }
