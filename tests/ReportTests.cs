@@ -21,8 +21,8 @@ public class ReportTests
         (6, new DateTime(1990, 9, 21), "S", "F"),
     };
 
-    // A pattern of the line that Report1 shows for each seeded employee.
-    internal static string[] SeedLines => Seed.Select(employee => string.Join(" +",
+    // A pattern of the line that Report1 shows for each seeded employee, its cells parted by the separator.
+    internal static string[] SeedLines(string separator) => Seed.Select(employee => string.Join(separator,
         employee.Id, string.Format("{0:d}", employee.BirthDate), employee.MaritalStatus, employee.Gender == "M" ? "Male" : "Female")).ToArray();
 
     [Fact]
@@ -56,7 +56,7 @@ public class ReportTests
         string text = PdfText(pdf);
         Assert.StartsWith("Report1", text.TrimStart());
         Assert.Contains("EmployeeID", text);
-        Assert.All(SeedLines, line => Assert.Matches("(?m)^ *" + line + " *$", text));
+        Assert.All(SeedLines(" +"), line => Assert.Matches("(?m)^ *" + line + " *$", text));
         Assert.Matches(@"1 of 1\s*$", text);
     }
 

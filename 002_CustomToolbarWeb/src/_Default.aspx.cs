@@ -39,7 +39,7 @@ namespace CustomToolbarWeb
             System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(from, to, subject, body);
             message.Attachments.Add(attachedFile);
 
-            var mailServer = "192.168.0.100";
+            var mailServer = System.Configuration.ConfigurationManager.AppSettings["MailServer"];
       
             //setup our client
             SmtpClient client = new SmtpClient(mailServer);
