@@ -59,6 +59,10 @@ namespace Telerik.Reporting.Processing
             void NewPage()
             {
                 pages.Add(new List<(ReportSectionBase, DataRow, double)>());
+                if (pageFooter != null)
+                {
+                    pages[pages.Count - 1].Add((pageFooter, null, footerTop));
+                }
                 y = margins.Top.Points;
                 if (pageHeader != null && (pages.Count > 1 || pageHeader.PrintOnFirstPage))
                 {
@@ -80,17 +84,10 @@ namespace Telerik.Reporting.Processing
                 }
                 Place(detail, row);
             }
-            return pages.Select((page, index) =>
-            {
-                if (pageFooter != null)
-                {
-                    page.Add((pageFooter, null, footerTop));
-                }
-                return page.SelectMany(band => band.Band.Items.OfType<TextBox>().Select(box => (
-                    margins.Left.Points + box.Location.X.Points,
-                    band.Top + box.Location.Y.Points,
-                    Text(box, band.Row, index + 1, pages.Count)))).ToList();
-            }).ToList();
+            return pages.Select((page, index) => page.SelectMany(band => band.Band.Items.OfType<TextBox>().Select(box => (
+                margins.Left.Points + box.Location.X.Points,
+                band.Top + box.Location.Y.Points,
+                Text(box, band.Row, index + 1, pages.Count)))).ToList()).ToList();
         }
 
         private static string Text(TextBox box, DataRow row, int pageNumber, int pageCount)
