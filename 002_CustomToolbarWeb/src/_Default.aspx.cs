@@ -36,13 +36,13 @@ namespace CustomToolbarWeb
             outputStream.Position = 0;
             Attachment attachedFile = new Attachment(outputStream, report.Name + "." + extension);
 
-            System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(from, to, subject, body);
+            using System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(from, to, subject, body);
             message.Attachments.Add(attachedFile);
 
             var mailServer = System.Configuration.ConfigurationManager.AppSettings["MailServer"];
       
             //setup our client
-            SmtpClient client = new SmtpClient(mailServer);
+            using SmtpClient client = new SmtpClient(mailServer);
 
             // send the message
             client.Send(message);
