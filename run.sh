@@ -24,7 +24,7 @@ DROP ROLE IF EXISTS adventureworks;
 CREATE ROLE adventureworks LOGIN PASSWORD 'adventureworks';
 CREATE DATABASE "AdventureWorks" OWNER adventureworks;
 SQL
-PGPASSWORD=adventureworks psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U adventureworks -d AdventureWorks -f 001_CustomToolbar/AdventureWorks.sql
+PGPASSWORD=adventureworks psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U adventureworks -d AdventureWorks -f CustomToolbar/AdventureWorks.sql
 
 rm -rf "$run"
 mkdir -p "$run"
@@ -32,7 +32,7 @@ pids=
 trap 'kill $pids 2>/dev/null || true' EXIT
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/mail" &
 pids="$pids $!"
-fastcgi-mono-server4 /applications=/:"$root/002_CustomToolbarWeb/src" /socket=tcp:127.0.0.1:9000 >"$run/fastcgi.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$root/CustomToolbarWeb" /socket=tcp:127.0.0.1:9000 >"$run/fastcgi.log" 2>&1 &
 pids="$pids $!"
 cat >"$run/nginx.conf" <<NGINX
 daemon off;
@@ -43,7 +43,7 @@ http {
     access_log off;
     server {
         listen 127.0.0.1:8080;
-        root $root/002_CustomToolbarWeb/src;
+        root $root/CustomToolbarWeb;
         location / {
             index Default.aspx;
             fastcgi_index Default.aspx;

@@ -10,7 +10,7 @@ using Xunit;
 
 public class ReportTests
 {
-    // The employees that 001_CustomToolbar/AdventureWorks.sql seeds: ID, birth date, marital status, gender.
+    // The employees that CustomToolbar/AdventureWorks.sql seeds: ID, birth date, marital status, gender.
     internal static readonly (int Id, DateTime BirthDate, string MaritalStatus, string Gender)[] Seed =
     {
         (1, new DateTime(1972, 5, 15), "M", "M"),
