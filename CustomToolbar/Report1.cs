@@ -1,6 +1,5 @@
 namespace CustomToolbar
 {
-    #region Output
     /// <summary>
     /// <para>Represents class that implements Telerik Reporting report.</para>
     /// <para>Examples of using this class can be found at <see href="http://www.telerik.com/help/reporting/using-report-classes-in-application-code.html">http://www.telerik.com/help/reporting/using-report-classes-in-application-code.html</see>.</para>
@@ -30,5 +29,4 @@ namespace CustomToolbar
             }
         }
     }
-    #endregion
 }
