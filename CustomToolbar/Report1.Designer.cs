@@ -35,10 +35,10 @@ namespace CustomToolbar
         /// </summary>
         private void InitializeComponent()
         {
-            Telerik.Reporting.Drawing.StyleRule stylerule1 = new Telerik.Reporting.Drawing.StyleRule();
-            Telerik.Reporting.Drawing.StyleRule stylerule5 = new Telerik.Reporting.Drawing.StyleRule();
-            Telerik.Reporting.Drawing.StyleRule stylerule6 = new Telerik.Reporting.Drawing.StyleRule();
-            Telerik.Reporting.Drawing.StyleRule stylerule7 = new Telerik.Reporting.Drawing.StyleRule();
+            Telerik.Reporting.Drawing.StyleRule titleStyleRule = new Telerik.Reporting.Drawing.StyleRule();
+            Telerik.Reporting.Drawing.StyleRule captionStyleRule = new Telerik.Reporting.Drawing.StyleRule();
+            Telerik.Reporting.Drawing.StyleRule dataStyleRule = new Telerik.Reporting.Drawing.StyleRule();
+            Telerik.Reporting.Drawing.StyleRule pageInfoStyleRule = new Telerik.Reporting.Drawing.StyleRule();
             this.pageHeader = new Telerik.Reporting.PageHeaderSection();
             this.reportNameTextBox = new Telerik.Reporting.TextBox();
             this.employeeIDCaptionTextBox = new Telerik.Reporting.TextBox();
@@ -255,40 +255,40 @@ namespace CustomToolbar
             this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(new Telerik.Reporting.Drawing.Unit(2.539682626724243, Telerik.Reporting.Drawing.UnitType.Cm), new Telerik.Reporting.Drawing.Unit(2.539682626724243, Telerik.Reporting.Drawing.UnitType.Cm), new Telerik.Reporting.Drawing.Unit(2.539682626724243, Telerik.Reporting.Drawing.UnitType.Cm), new Telerik.Reporting.Drawing.Unit(2.539682626724243, Telerik.Reporting.Drawing.UnitType.Cm));
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Letter;
             this.Style.BackgroundColor = System.Drawing.Color.White;
-            stylerule1.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
+            titleStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Title")});
-            stylerule1.Style.BackgroundColor = System.Drawing.Color.Empty;
-            stylerule1.Style.Color = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
-            stylerule1.Style.Font.Name = "Tahoma";
-            stylerule1.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(18D, Telerik.Reporting.Drawing.UnitType.Point);
-            stylerule1.Style.Font.Style = System.Drawing.FontStyle.Regular;
-            stylerule5.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
+            titleStyleRule.Style.BackgroundColor = System.Drawing.Color.Empty;
+            titleStyleRule.Style.Color = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
+            titleStyleRule.Style.Font.Name = "Tahoma";
+            titleStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(18D, Telerik.Reporting.Drawing.UnitType.Point);
+            titleStyleRule.Style.Font.Style = System.Drawing.FontStyle.Regular;
+            captionStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Caption")});
-            stylerule5.Style.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
-            stylerule5.Style.Color = System.Drawing.Color.White;
-            stylerule5.Style.Font.Name = "Tahoma";
-            stylerule5.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(11D, Telerik.Reporting.Drawing.UnitType.Point);
-            stylerule5.Style.Font.Style = System.Drawing.FontStyle.Bold;
-            stylerule5.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            stylerule6.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
+            captionStyleRule.Style.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
+            captionStyleRule.Style.Color = System.Drawing.Color.White;
+            captionStyleRule.Style.Font.Name = "Tahoma";
+            captionStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(11D, Telerik.Reporting.Drawing.UnitType.Point);
+            captionStyleRule.Style.Font.Style = System.Drawing.FontStyle.Bold;
+            captionStyleRule.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
+            dataStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Data")});
-            stylerule6.Style.Color = System.Drawing.Color.Black;
-            stylerule6.Style.Font.Name = "Tahoma";
-            stylerule6.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(10D, Telerik.Reporting.Drawing.UnitType.Point);
-            stylerule6.Style.Font.Style = System.Drawing.FontStyle.Regular;
-            stylerule6.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            stylerule7.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
+            dataStyleRule.Style.Color = System.Drawing.Color.Black;
+            dataStyleRule.Style.Font.Name = "Tahoma";
+            dataStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(10D, Telerik.Reporting.Drawing.UnitType.Point);
+            dataStyleRule.Style.Font.Style = System.Drawing.FontStyle.Regular;
+            dataStyleRule.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
+            pageInfoStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("PageInfo")});
-            stylerule7.Style.Color = System.Drawing.Color.Black;
-            stylerule7.Style.Font.Name = "Tahoma";
-            stylerule7.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(8D, Telerik.Reporting.Drawing.UnitType.Point);
-            stylerule7.Style.Font.Style = System.Drawing.FontStyle.Regular;
-            stylerule7.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
+            pageInfoStyleRule.Style.Color = System.Drawing.Color.Black;
+            pageInfoStyleRule.Style.Font.Name = "Tahoma";
+            pageInfoStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(8D, Telerik.Reporting.Drawing.UnitType.Point);
+            pageInfoStyleRule.Style.Font.Style = System.Drawing.FontStyle.Regular;
+            pageInfoStyleRule.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.StyleSheet.AddRange(new Telerik.Reporting.Drawing.StyleRule[] {
-            stylerule1,
-            stylerule5,
-            stylerule6,
-            stylerule7});
+            titleStyleRule,
+            captionStyleRule,
+            dataStyleRule,
+            pageInfoStyleRule});
             this.Width = new Telerik.Reporting.Drawing.Unit(16.402116775512695, Telerik.Reporting.Drawing.UnitType.Cm);
             ((System.ComponentModel.ISupportInitialize)(this.adventureWorksDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
