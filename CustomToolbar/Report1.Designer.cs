@@ -258,13 +258,13 @@ namespace CustomToolbar
             titleStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Title")});
             titleStyleRule.Style.BackgroundColor = System.Drawing.Color.Empty;
-            titleStyleRule.Style.Color = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
+            titleStyleRule.Style.Color = System.Drawing.Color.FromArgb(28, 58, 112);
             titleStyleRule.Style.Font.Name = "Tahoma";
             titleStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(18D, Telerik.Reporting.Drawing.UnitType.Point);
             titleStyleRule.Style.Font.Style = System.Drawing.FontStyle.Regular;
             captionStyleRule.Selectors.AddRange(new Telerik.Reporting.Drawing.ISelector[] {
             new Telerik.Reporting.Drawing.StyleSelector("Caption")});
-            captionStyleRule.Style.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(58)))), ((int)(((byte)(112)))));
+            captionStyleRule.Style.BackgroundColor = System.Drawing.Color.FromArgb(28, 58, 112);
             captionStyleRule.Style.Color = System.Drawing.Color.White;
             captionStyleRule.Style.Font.Name = "Tahoma";
             captionStyleRule.Style.Font.Size = new Telerik.Reporting.Drawing.Unit(11D, Telerik.Reporting.Drawing.UnitType.Point);
